@@ -1,4 +1,4 @@
-// Does Unity's part: starts AnalyticsWrapper, sends an event.
+// Does Unity's part.
 using System.Reflection;
 
 public class Example {

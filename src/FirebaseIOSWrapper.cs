@@ -6,8 +6,8 @@ public class FirebaseIOSWrapper {
 	private static extern void _customEventWithName(string name, string body);
 
 	public static void customEventWithName(string name, string body) {
-		// Only the Mac editor skips the native call; every other platform calls into __Internal.
-		if (Application.platform != RuntimePlatform.OSXEditor) {
+		// Only an iOS player has __Internal to call.
+		if (Application.platform == RuntimePlatform.IPhonePlayer) {
 			_customEventWithName(name,body);
 		}
 	}

@@ -8,10 +8,10 @@ namespace UnityEngine {
 		public static void Log (object message) { Console.WriteLine (message); }
 	}
 
-	public enum RuntimePlatform { OSXEditor, IPhonePlayer }
+	public enum RuntimePlatform { OSXEditor, IPhonePlayer, Android }
 
 	public class Application {
-		public static RuntimePlatform platform = RuntimePlatform.IPhonePlayer;
+		public static RuntimePlatform platform = Enum.Parse<RuntimePlatform> (Environment.GetEnvironmentVariable ("UNITY_PLATFORM") ?? "IPhonePlayer");
 	}
 
 	public class AndroidJavaObject {
